@@ -2,7 +2,6 @@
 // in stubs/. It loads one callout class by name and calls its hooks in the runtime's order.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
