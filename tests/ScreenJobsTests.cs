@@ -293,6 +293,19 @@ namespace PaymentScreens.Tests
             }
         }
 
+        [Fact]
+        public void ScreenHost_RunsARequestWhoseItemNameIsNoXmlName()
+        {
+            try
+            {
+                Assert.Equal(0, ScreenHost.Program.Main(new[] { "PaymentMainIlbo", "doc_paystd_add", "btnPay", "Click", "card holder=J Smith" }));
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
         // FillMessageObject is public on each class but on none of the runtime's interfaces.
         private static void Fill(Type screen, string sMethod, string sErrNumber, string sErrMessage)
         {

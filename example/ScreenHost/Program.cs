@@ -105,12 +105,13 @@ namespace ScreenHost
             Console.WriteLine("EndPerformTask_After_ExecuteService: proceed=" + callout.EndPerformTask_After_ExecuteService(ar, ref items, ref ctx, ref sm, ref msg, ref launcher, ref broker, ref served));
             Console.WriteLine("EndPerformTask_End: proceed=" + callout.EndPerformTask_End(ar, ref items, ref ctx, ref sm, ref msg, ref launcher, ref broker, ref served));
 
-            // Screen data for the tab, one element for each data item.
+            // Screen data for the tab, one element for each data item, its name encoded where it is no
+            // XML name.
             XmlDocument doc = new XmlDocument();
             XmlElement node = doc.CreateElement("screen");
             node.SetAttribute("tab", tab);
             foreach (string[] pair in dataItems)
-                node.AppendChild(doc.CreateElement(pair[0])).InnerText = pair[1];
+                node.AppendChild(doc.CreateElement(XmlConvert.EncodeLocalName(pair[0]))).InnerText = pair[1];
             ilbo.UpdateScreenData(tab, node);
             Console.WriteLine("UpdateScreenData " + tab + ": " + node.OuterXml);
             ilbo.GetScreenData(tab, node);
