@@ -69,12 +69,10 @@ namespace PaymentScreens
  			}
 			catch(Exception ex)
 			{
- 				// An object array is used so that the long nInstance can be concatenated without a
- 				// cast. string.Concat turns null elements into empty text. For example, sLinkID
+ 				// A null argument shows as empty text. For example, sLinkID
  				// "L1", sDataItemName "D" and nInstance 2 give: ep_ui_prf : GetDataItem(sLinkID =
  				// "L1", sDataItemName = "D", nInstance = 2).
- 				object[] print = {"ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")"};
-                this.FillMessageObject(string.Concat(print), "ILBO0005",ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005",ex.Message);
 			    throw new Exception(ex.Message, ex);                
 			}
         }
@@ -88,8 +86,7 @@ namespace PaymentScreens
 			  {
 	   		      // sValue is placed inside quotes in the message text, so an empty value shows as
 	   		      // "" and stays visible in the message.
-	   		      object[] print = {"ep_ui_prf : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue,"\")"};
-				  this.FillMessageObject(string.Concat(print), "ILBO0007",ex.Message);
+				  this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007",ex.Message);
 				  throw new Exception(ex.Message, ex);                
 			  }
 		}
@@ -103,8 +100,7 @@ namespace PaymentScreens
             {
                 // OuterXml writes the whole screen info node into the message text, so a large
                 // node gives a long message.
-                string[] print = {"ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName,  "\", nodeScreenInfo =\"" , nodeScreenInfo.OuterXml, "\")"};
-                this.FillMessageObject(string.Concat(print), "ILBO0010",ex.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010",ex.Message);
  				throw new Exception(ex.Message, ex);                
             }
 		}
@@ -134,8 +130,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -150,8 +145,7 @@ namespace PaymentScreens
             }
 			catch(Exception ex)
 			{
- 				string[] print = {"ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")"};
-                this.FillMessageObject(string.Concat(print),"ILBO0006",ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",ex.Message);
 			    throw new Exception(ex.Message, ex);                
 			}			
         }
@@ -217,8 +211,7 @@ namespace PaymentScreens
             }
             catch(Exception ex)
             {
-                string[] print = {"ep_ui_prf : GetScreenData(sTabName = \"", sTabName,  "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml,  "\")"};
-                this.FillMessageObject(string.Concat(print), "ILBO0016",ex.Message);                
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016",ex.Message);                
 				throw new Exception(ex.Message, ex);                
 			}
 		}
@@ -230,8 +223,7 @@ namespace PaymentScreens
             }
             catch(Exception ex)
             {
-                 string[] print = {"ep_ui_prf : GetTaskData(sTabName = \"", sTabName,  "\", sTaskName = \"" , sTaskName,  "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml,  "\" )"};
-                 this.FillMessageObject(string.Concat(print), "ILBO0017",ex.Message);
+                 this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017",ex.Message);
 		 	     throw new Exception(ex.Message, ex);                
 			}			
         }
@@ -256,8 +248,7 @@ namespace PaymentScreens
             }
             catch(Exception ex)
             {
-                object[] print = {"ep_ui_prf : SetContextValue(sContextName = \"", sContextName,  "\", sContextValue = ", sContextValue, ")"};
-                this.FillMessageObject(string.Concat(print), "ILBO0015",ex.Message);
+                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015",ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 		}
@@ -707,8 +698,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0005", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -720,8 +710,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0005", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -733,8 +722,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0005", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -746,8 +734,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0005", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -759,8 +746,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0005", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -772,8 +758,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0005", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -789,8 +774,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0006", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -802,8 +786,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0006", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -815,8 +798,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0006", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -828,8 +810,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0006", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -841,8 +822,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0006", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -854,8 +834,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0006", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -869,8 +848,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0007", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -881,8 +859,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0007", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -893,8 +870,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0007", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -905,8 +881,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0007", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -921,8 +896,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                object[] print = { "scdnamdcnmain : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0007", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -933,8 +907,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                object[] print = { "scdnamdcnmain : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0007", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -979,8 +952,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // The doubled semicolon is an empty statement and has no effect.
                 return false; ;
             }
@@ -994,8 +966,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1014,8 +985,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1029,8 +999,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1043,8 +1012,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1057,8 +1025,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1075,8 +1042,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1089,8 +1055,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1103,8 +1068,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1117,8 +1081,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false; ;
             }
         }
@@ -1135,8 +1098,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false; ;
             }
         }
@@ -1149,8 +1111,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                string[] print = { "scdnamdcnmain : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0009", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false; ;
             }
         }
@@ -1164,8 +1125,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0010", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1176,8 +1136,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0010", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1191,8 +1150,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0010", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1203,8 +1161,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0010", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1215,8 +1172,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0010", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1227,8 +1183,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0010", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1239,8 +1194,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                string[] print = { "scdnamdcnmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0010", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1251,8 +1205,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                string[] print = { "scdnamdcnmain : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0010", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1623,8 +1576,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0015", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1635,8 +1587,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0015", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1647,8 +1598,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0015", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1659,8 +1609,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                object[] print = { "scdnamdcnmain : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0015", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1671,8 +1620,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                object[] print = { "scdnamdcnmain : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0015", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1683,8 +1631,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                object[] print = { "scdnamdcnmain : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0015", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1698,8 +1645,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0016", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1710,8 +1656,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0016", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1722,8 +1667,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0016", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1734,8 +1678,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0016", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1746,8 +1689,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                string[] print = { "scdnamdcnmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0016", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1758,8 +1700,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                string[] print = { "scdnamdcnmain : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                this.FillMessageObject(string.Concat(print), "ILBO0016", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1774,8 +1715,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                this.FillMessageObject(string.Concat(print), "ILBO0017", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1786,8 +1726,7 @@ namespace PaymentScreens
             }
             catch (Exception ex)
             {
-                string[] print = { "scdnamdcnmain : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                this.FillMessageObject(string.Concat(print), "ILBO0017", ex.Message);
+                this.FillMessageObject("scdnamdcnmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1798,8 +1737,7 @@ namespace PaymentScreens
             }
             catch (Exception exx)
             {
-                string[] print = { "scdnamdcnmain : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                this.FillMessageObject(string.Concat(print), "ILBO0017", exx.Message);
+                this.FillMessageObject("scdnamdcnmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
