@@ -24,9 +24,8 @@ namespace PaymentScreens
         {
             try
             {
-                IControl ic = null;
                 // The default is no control: callers receive null and must handle that case.
-                return ic;
+                return null;
             }
             catch (Exception ex)
             {
@@ -41,13 +40,12 @@ namespace PaymentScreens
         /// <param name="sLinkID">The Link ID of the Control</param>
         /// <param name="sDataItemName">Name of the Data Item</param>
         /// <param name="nInstance">The Instance Number</param>
-        /// <returns>sValue</returns>
+        /// <returns>The value of the Data Item</returns>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -101,8 +99,7 @@ namespace PaymentScreens
         {
             try
             {
-                IGlobalVariable igv = null;
-                return igv;
+                return null;
             }
             catch (Exception ex)
             {
@@ -143,15 +140,14 @@ namespace PaymentScreens
         /// </summary>
         /// <param name="sLinkID">The Link ID of the controls</param>
         /// <param name="sDataItemName">The Name of the Data Item</param>
-        /// <returns>nValue</returns>
+        /// <returns>The number of instances of the Data Item</returns>
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
             try
             {
                 // The default instance count is 1, not 0, so callers that loop over instances
                 // still see one instance.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -285,8 +281,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -327,8 +322,7 @@ namespace PaymentScreens
                 // The default context value is boxed true, not null. The GetContextValue stage
                 // hooks further down return null instead, so the two paths give different defaults
                 // for an unknown name.
-                object IContextReturn = true;
-                return IContextReturn;
+                return true;
             }
             catch (Exception ex)
             {
@@ -715,8 +709,7 @@ namespace PaymentScreens
         {
             try
             {
-                IControl ic = null;
-                return ic;
+                return null;
             }
             catch (Exception ex)
             {
@@ -729,8 +722,7 @@ namespace PaymentScreens
         {
             try
             {
-                IControl ic = null;
-                return ic;
+                return null;
             }
             catch (Exception ex)
             {
@@ -743,8 +735,7 @@ namespace PaymentScreens
         {
             try
             {
-                IControl ic = null;
-                return ic;
+                return null;
             }
             catch (Exception ex)
             {
@@ -757,8 +748,7 @@ namespace PaymentScreens
         {
             try
             {
-                IControl ic = null;
-                return ic;
+                return null;
             }
             catch (Exception ex)
             {
@@ -771,8 +761,7 @@ namespace PaymentScreens
         {
             try
             {
-                IControl ic = null;
-                return ic;
+                return null;
             }
             catch (Exception ex)
             {
@@ -785,8 +774,7 @@ namespace PaymentScreens
         {
             try
             {
-                IControl ic = null;
-                return ic;
+                return null;
             }
             catch (Exception ex)
             {
@@ -800,15 +788,14 @@ namespace PaymentScreens
         /// <param name="sLinkID">The Link ID of the Control</param>
         /// <param name="sDataItemName">Name of the Data Item</param>
         /// <param name="nInstance">The Instance Number</param>
-        /// <returns>sValue</returns>
+        /// <returns>The value of the Data Item</returns>
         ///
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -821,8 +808,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -834,8 +820,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -848,8 +833,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -863,8 +847,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -877,8 +860,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -892,13 +874,12 @@ namespace PaymentScreens
         /// </summary>
         /// <param name="sLinkID">The Link ID of the controls</param>
         /// <param name="sDataItemName">The Name of the Data Item</param>
-        /// <returns>nValue</returns>
+        /// <returns>The number of instances of the Data Item</returns>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -911,8 +892,7 @@ namespace PaymentScreens
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -925,8 +905,7 @@ namespace PaymentScreens
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -940,8 +919,7 @@ namespace PaymentScreens
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -954,8 +932,7 @@ namespace PaymentScreens
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -968,8 +945,7 @@ namespace PaymentScreens
         {
             try
             {
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1063,8 +1039,7 @@ namespace PaymentScreens
         {
             try
             {
-                IGlobalVariable igv = null;
-                return igv;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1077,8 +1052,7 @@ namespace PaymentScreens
         {
             try
             {
-                IGlobalVariable igv = null;
-                return igv;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1712,8 +1686,7 @@ namespace PaymentScreens
             {
                 // This stage hook returns null for every context name, unlike GetContextValue
                 // above, which returns boxed true.
-                object IContextReturn = null;
-                return IContextReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1726,8 +1699,7 @@ namespace PaymentScreens
         {
             try
             {
-                object IContextReturn = null;
-                return IContextReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1740,8 +1712,7 @@ namespace PaymentScreens
         {
             try
             {
-                object IContextReturn = null;
-                return IContextReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1754,8 +1725,7 @@ namespace PaymentScreens
         {
             try
             {
-                object IContextReturn = null;
-                return IContextReturn;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1768,8 +1738,7 @@ namespace PaymentScreens
         {
             try
             {
-                object IContextReturn = null;
-                return IContextReturn;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1782,8 +1751,7 @@ namespace PaymentScreens
         {
             try
             {
-                object IContextReturn = null;
-                return IContextReturn;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -2015,8 +1983,7 @@ namespace PaymentScreens
             // The empty string is the default display URL they return.
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2029,8 +1996,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2043,8 +2009,7 @@ namespace PaymentScreens
         {
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex1)
             {
